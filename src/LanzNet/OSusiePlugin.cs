@@ -21,6 +21,16 @@ namespace LanzNet
 			return m_Ext;
 		}
 
+		// Unloads the plug-in library and frees its native part; safe to call again.
+		public unsafe void DestroyImpl()
+		{
+			if( m_Impl != null )
+			{
+				Module.mm( m_Impl, 1 );
+				m_Impl = null;
+			}
+		}
+
 
 
 		/// <summary>

@@ -1,0 +1,65 @@
+internal partial class Module {
+    /// <summary>
+    /// The C runtime's char maximum, read by __dummy.
+    /// </summary>
+    public static int _charmax = 127;
+
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    [System.Runtime.InteropServices.DllImportAttribute("kernel32")]
+    public static extern unsafe void* GetProcAddress(HINSTANCE__* param0, byte* param1);
+
+    /// <summary>
+    /// OPlaneLeaf's destructor: destroys the string member that he returns.
+    /// </summary>
+    public static unsafe void hd(OPlaneLeaf* thisArg) {
+        mw(he(thisArg));
+    }
+
+    public static unsafe void kh(OPlaneLeafRgb24* thisArg) {
+        hd((OPlaneLeaf*)thisArg);
+    }
+
+    public static unsafe void hz(OCookedMem* thisArg) {
+        nb((OImageProcess*)thisArg);
+    }
+
+    public static unsafe void ku(OLanczLngMMXMem* thisArg) {
+        py((OLanczLngMem*)thisArg);
+    }
+
+    public static unsafe void la(ONeighborMem* thisArg) {
+        ka((OResizeMem*)thisArg);
+    }
+
+    public static unsafe void lm(at* thisArg) {
+        nj((std.locale.facet*)thisArg);
+    }
+
+    /// <summary>
+    /// Builds the 36-byte OImageProcess base, then the two weight vectors at +36 and +52.
+    /// </summary>
+    public static unsafe OLanczLngMem* kn(OLanczLngMem* thisArg) {
+        OLanczLngMem* result;
+        mz((OImageProcess*)thisArg);
+        lv((std.au*)((byte*)thisArg + 36));
+        lv((std.au*)((byte*)thisArg + 52));
+        result = thisArg;
+        return result;
+    }
+
+    /// <summary>
+    /// Copies the two ints at +0 and +4 field by field, as lf copies ODPixelMem.
+    /// </summary>
+    public static unsafe void kl(OLanczLngMem.Weight* thisArg, OLanczLngMem.Weight* instance) {
+        *(int*)thisArg = *(int*)instance;
+        *(int*)((byte*)thisArg + 4) = *(int*)((byte*)instance + 4);
+    }
+
+    /// <summary>
+    /// The vector's length error: lz calls it for a capacity whose byte size would not fit in 32 bits.
+    /// </summary>
+    public static unsafe void mf(std.au* thisArg) {
+        throw new System.InvalidOperationException("vector<T> too long");
+    }
+}
