@@ -1,9 +1,14 @@
 using System;
+using System.Collections;
+using System.IO;
 using LanzNet;
 using Xunit;
 
 public class LanzNetTests
 {
+	// The build puts the sample plug-in from stubs/ here.
+	static readonly string PluginFolder = Path.Combine( AppDomain.CurrentDomain.BaseDirectory, "plugins" );
+
 	[Fact]
 	public void ColorHueKeepsSaturationAndLightness()
 	{
@@ -42,5 +47,47 @@ public class LanzNetTests
 		Assert.Equal( 0, vector[ 1 ] | vector[ 2 ] | vector[ 3 ] );
 		Exception error = Assert.Throws<InvalidOperationException>( () => Module.lz( (std.au*) vector, 1073741824 ) );
 		Assert.Equal( "vector<T> too long", error.Message );
+	}
+
+	[Fact]
+	public void ManagerListsSamplePluginExtensions()
+	{
+		OSusiePluginManager manager = new OSusiePluginManager();
+		manager.SetPluginBase( PluginFolder );
+		ArrayList plugins = manager.GetPluginList();
+		Assert.Single( plugins );
+
+		ArrayList exts = ( (OSusiePlugin) plugins[ 0 ] ).GetExtList();
+		Assert.Equal( 2, exts.Count );
+		FileExt bmp = (FileExt) exts[ 0 ];
+		FileExt rle = (FileExt) exts[ 1 ];
+		Assert.Equal( new object[] { 0, "*.bmp", "Windows bitmap" }, new object[] { bmp.Index, bmp.Extents, bmp.Information } );
+		Assert.Equal( new object[] { 1, "*.rle", "Run-length encoded bitmap" }, new object[] { rle.Index, rle.Extents, rle.Information } );
+	}
+
+	[Fact]
+	public void PluginListingLoadingAndUnloading()
+	{
+		OSusiePluginManager manager = new OSusiePluginManager();
+		Assert.Null( manager.GetPluginList() );
+
+		string folder = Path.Combine( Path.GetTempPath(), Guid.NewGuid().ToString() );
+		Directory.CreateDirectory( folder );
+		File.WriteAllText( Path.Combine( folder, "broken.spi" ), "not a library" );
+		manager.SetPluginBase( PluginFolder );
+		manager.GetPluginList();
+		manager.SetPluginBase( folder );
+		ArrayList plugins = manager.GetPluginList();
+		Assert.Single( plugins );
+		Assert.Empty( ( (OSusiePlugin) plugins[ 0 ] ).GetExtList() );
+
+		string copy = Path.Combine( folder, "unload.spi" );
+		File.Copy( Path.Combine( PluginFolder, "sample.spi" ), copy );
+		OSusiePlugin plugin = new OSusiePlugin( copy );
+		Assert.Contains( copy, File.ReadAllText( "/proc/self/maps" ) );
+		plugin.DestroyImpl();
+		Assert.DoesNotContain( copy, File.ReadAllText( "/proc/self/maps" ) );
+		plugin.DestroyImpl();
+		Directory.Delete( folder, true );
 	}
 }

@@ -1,4 +1,6 @@
+using System;
 using System.Collections;
+using System.IO;
 
 
 namespace LanzNet
@@ -7,13 +9,25 @@ namespace LanzNet
 	{
 		public void SetPluginBase( string path )
 		{
-			// The path is stored only; nothing checks it here.
+			// The path is stored and the list dropped, so the next GetPluginList reads this folder;
+			// nothing checks the path here.
 			m_basepath = path;
+			m_pluginlist = null;
 		}
 
 		public ArrayList GetPluginList() 
 		{
-			// May be null until the list is filled.
+			// Null until SetPluginBase; then filled once with a plug-in per *.spi file, in name order.
+			if( m_pluginlist == null && m_basepath != null )
+			{
+				string[] files = Directory.GetFiles( m_basepath, "*.spi" );
+				Array.Sort( files, StringComparer.Ordinal );
+				m_pluginlist = new ArrayList();
+				foreach( string file in files )
+				{
+					m_pluginlist.Add( new OSusiePlugin( file ) );
+				}
+			}
 			return m_pluginlist;
 		}
 
