@@ -23,7 +23,7 @@ internal partial class Module {
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern unsafe void mw(std.f* param0);
+    public static extern unsafe void mw(std.basic_string* param0);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
@@ -31,7 +31,7 @@ internal partial class Module {
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern unsafe std.f* my(std.f* param0, std.f* param1);
+    public static extern unsafe std.basic_string* my(std.basic_string* param0, std.basic_string* param1);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
@@ -116,23 +116,23 @@ internal partial class Module {
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern unsafe std.f* nr(std.f* param0, std.f* param1);
+    public static extern unsafe std.basic_string* nr(std.basic_string* param0, std.basic_string* param1);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern unsafe std.f* my(std.f* param0, byte* param1);
+    public static extern unsafe std.basic_string* my(std.basic_string* param0, byte* param1);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern unsafe std.f* my(std.f* param0, uint param1, byte param2);
+    public static extern unsafe std.basic_string* my(std.basic_string* param0, uint param1, byte param2);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern unsafe std.f* nr(std.f* param0, byte* param1);
+    public static extern unsafe std.basic_string* nr(std.basic_string* param0, byte* param1);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern unsafe std.f* nr(std.f* param0, byte param1);
+    public static extern unsafe std.basic_string* nr(std.basic_string* param0, byte param1);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
@@ -247,7 +247,7 @@ internal partial class Module {
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern unsafe std.f* om(std.f* param0, uint param1, byte param2);
+    public static extern unsafe std.basic_string* om(std.basic_string* param0, uint param1, byte param2);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
@@ -269,7 +269,7 @@ internal partial class Module {
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern unsafe uint ot(std.f* param0);
+    public static extern unsafe uint ot(std.basic_string* param0);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
@@ -277,7 +277,7 @@ internal partial class Module {
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern unsafe std.f* ou(std.f* param0, uint param1, uint param2);
+    public static extern unsafe std.basic_string* ou(std.basic_string* param0, uint param1, uint param2);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
@@ -301,7 +301,7 @@ internal partial class Module {
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern unsafe uint ox(std.f* param0);
+    public static extern unsafe uint ox(std.basic_string* param0);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
@@ -313,7 +313,7 @@ internal partial class Module {
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern unsafe byte* pa(std.f* param0, uint param1);
+    public static extern unsafe byte* pa(std.basic_string* param0, uint param1);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
@@ -407,7 +407,7 @@ internal partial class Module {
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern unsafe byte* px(std.f* param0);
+    public static extern unsafe byte* px(std.basic_string* param0);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
@@ -455,12 +455,12 @@ internal partial class Module {
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern unsafe OPlaneLeaf* qc(OPlaneLeaf* param0, uint param1, uint param2, uint param3, std.f* param4);
+    public static extern unsafe OPlaneLeaf* qc(OPlaneLeaf* param0, uint param1, uint param2, uint param3, std.basic_string* param4);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static extern unsafe bool qi(std.f* param0, byte* param1);
+    public static extern unsafe bool qi(std.basic_string* param0, byte* param1);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
@@ -611,11 +611,11 @@ internal partial class Module {
     }
 
     /// <summary>
-    /// The embedded std.f member starts 4 bytes into the object.
+    /// The embedded std.basic_string member starts 4 bytes into the object.
     /// </summary>
-    public static unsafe std.f* he(OPlaneLeaf* pp) {
-        std.f* result;
-        result = (std.f*)((byte*)pp + 4);
+    public static unsafe std.basic_string* he(OPlaneLeaf* pp) {
+        std.basic_string* result;
+        result = (std.basic_string*)((byte*)pp + 4);
         return result;
     }
 
@@ -795,7 +795,7 @@ internal partial class Module {
     }
 
     public static unsafe byte* js(std.logic_error* obj) {
-        return px((std.f*)((byte*)obj + 12));
+        return px((std.basic_string*)((byte*)obj + 12));
     }
 
     /// <summary>
@@ -1019,8 +1019,8 @@ internal partial class Module {
         return result;
     }
 
-    public static unsafe std.au* lv(std.au* thisArg) {
-        std.au* result;
+    public static unsafe std.vector* lv(std.vector* thisArg) {
+        std.vector* result;
         *(int*)((byte*)thisArg + 4) = 0;
         *(int*)((byte*)thisArg + 8) = 0;
         *(int*)((byte*)thisArg + 12) = 0;
@@ -1032,7 +1032,7 @@ internal partial class Module {
     /// Frees the block at begin and resets all three pointers. The object is left empty, so this
     /// may be called again.
     /// </summary>
-    public static unsafe void lw(std.au* thisArg) {
+    public static unsafe void lw(std.vector* thisArg) {
         void* first;
         first = (void*)*(int*)((byte*)thisArg + 4);
         if (first != null) {
@@ -1044,7 +1044,7 @@ internal partial class Module {
     }
 
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool lz(std.au* thisArg, uint _Capacity) {
+    public static unsafe bool lz(std.vector* thisArg, uint _Capacity) {
         uint size;
         int buffer;
         *(int*)((byte*)thisArg + 4) = 0;
@@ -1073,7 +1073,7 @@ internal partial class Module {
     /// <summary>
     /// Does the same as lw: it frees begin and nulls begin, current end and capacity end.
     /// </summary>
-    public static unsafe void ma(std.au* thisArg) {
+    public static unsafe void ma(std.vector* thisArg) {
         void* first;
         first = (void*)*(int*)((byte*)thisArg + 4);
         if (first != null) {
@@ -1084,14 +1084,14 @@ internal partial class Module {
         *(int*)((byte*)thisArg + 12) = 0;
     }
 
-    public static unsafe std.aw* mb(std.aw* o1, std.av* _Al) {
+    public static unsafe std.aw* mb(std.aw* o1, std.allocator* _Al) {
         std.aw* result;
         result = o1;
         return result;
     }
 
-    public static unsafe std.av* mc(std.av* to) {
-        std.av* result;
+    public static unsafe std.allocator* mc(std.allocator* to) {
+        std.allocator* result;
         result = to;
         return result;
     }
@@ -1100,24 +1100,24 @@ internal partial class Module {
     /// This limit matches the overflow bound used in lz: 1073741823 * 4 is the largest 32-bit byte
     /// count.
     /// </summary>
-    public static unsafe uint md(std.au* thisArg) {
+    public static unsafe uint md(std.vector* thisArg) {
         return 1073741823;
     }
 
-    public static unsafe void me(std.au* from, OLanczLngMem.Weight** _First, OLanczLngMem.Weight** _Last) {
+    public static unsafe void me(std.vector* from, OLanczLngMem.Weight** _First, OLanczLngMem.Weight** _Last) {
     }
 
-    public static unsafe std.av* mc(std.av* to, std.av* other) {
-        std.av* result;
+    public static unsafe std.allocator* mc(std.allocator* to, std.allocator* other) {
+        std.allocator* result;
         result = to;
         return result;
     }
 
-    public static unsafe void mg(std.av* thisArg, OLanczLngMem.Weight** _Ptr, uint count) {
+    public static unsafe void mg(std.allocator* thisArg, OLanczLngMem.Weight** _Ptr, uint count) {
         delete(_Ptr);
     }
 
-    public static unsafe OLanczLngMem.Weight** mh(std.av* _this, uint _Count) {
+    public static unsafe OLanczLngMem.Weight** mh(std.allocator* _this, uint _Count) {
         OLanczLngMem.Weight** result;
         // The element is a 4-byte pointer, so the byte size is _Count << 2. Counts above
         // 1073741823 wrap here.
@@ -1125,11 +1125,11 @@ internal partial class Module {
         return result;
     }
 
-    public static unsafe uint mi(std.av* obj) {
+    public static unsafe uint mi(std.allocator* obj) {
         return 1073741823;
     }
 
-    public static unsafe void mj(OLanczLngMem.Weight** _First, OLanczLngMem.Weight** _Last, std.av* _Al) {
+    public static unsafe void mj(OLanczLngMem.Weight** _First, OLanczLngMem.Weight** _Last, std.allocator* _Al) {
     }
 
     public static unsafe OLanczLngMem.Weight** mk(uint _Count, OLanczLngMem.Weight** unused) {
@@ -1144,7 +1144,7 @@ internal partial class Module {
         return result;
     }
 
-    public static unsafe void mj(OLanczLngMem.Weight** _First, OLanczLngMem.Weight** _Last, std.av* _Al, std._Scalar_ptr_iterator_tag tag) {
+    public static unsafe void mj(OLanczLngMem.Weight** _First, OLanczLngMem.Weight** _Last, std.allocator* _Al, std._Scalar_ptr_iterator_tag tag) {
     }
 
     /// <summary>

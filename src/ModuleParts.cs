@@ -42,8 +42,8 @@ internal partial class Module {
     public static unsafe OLanczLngMem* kn(OLanczLngMem* thisArg) {
         OLanczLngMem* result;
         mz((OImageProcess*)thisArg);
-        lv((std.au*)((byte*)thisArg + 36));
-        lv((std.au*)((byte*)thisArg + 52));
+        lv((std.vector*)((byte*)thisArg + 36));
+        lv((std.vector*)((byte*)thisArg + 52));
         result = thisArg;
         return result;
     }
@@ -59,7 +59,7 @@ internal partial class Module {
     /// <summary>
     /// The vector's length error: lz calls it for a capacity whose byte size would not fit in 32 bits.
     /// </summary>
-    public static unsafe void mf(std.au* thisArg) {
+    public static unsafe void mf(std.vector* thisArg) {
         throw new System.InvalidOperationException("vector<T> too long");
     }
 }

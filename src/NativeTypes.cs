@@ -24,7 +24,7 @@ internal struct bad_cast { }
 internal struct _s__ThrowInfo { }
 
 namespace std {
-    internal struct f { }
+    internal struct basic_string { }
     internal struct t { }
     internal struct ag { }
     internal struct r { }
@@ -54,8 +54,8 @@ namespace std {
     internal struct c { }
     internal struct e { }
     internal struct p { }
-    internal struct au { }
-    internal struct av { }
+    internal struct vector { }
+    internal struct allocator { }
     internal struct aw { }
     internal struct _Scalar_ptr_iterator_tag { }
 }

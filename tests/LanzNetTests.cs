@@ -43,9 +43,9 @@ public class LanzNetTests
 
 		int* vector = stackalloc int[ 4 ];
 		vector[ 1 ] = vector[ 2 ] = vector[ 3 ] = -1;
-		Assert.False( Module.lz( (std.au*) vector, 0 ) );
+		Assert.False( Module.lz( (std.vector*) vector, 0 ) );
 		Assert.Equal( 0, vector[ 1 ] | vector[ 2 ] | vector[ 3 ] );
-		Exception error = Assert.Throws<InvalidOperationException>( () => Module.lz( (std.au*) vector, 1073741824 ) );
+		Exception error = Assert.Throws<InvalidOperationException>( () => Module.lz( (std.vector*) vector, 1073741824 ) );
 		Assert.Equal( "vector<T> too long", error.Message );
 	}
 
