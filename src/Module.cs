@@ -6,7 +6,7 @@ internal partial class Module {
     /// </summary>
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern unsafe void mu(ORgbObj* param0, ORgbObj* param1);
+    public static extern unsafe void Copy(ORgbObj* param0, ORgbObj* param1);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
@@ -19,11 +19,11 @@ internal partial class Module {
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern unsafe void mv(ORgbObj* param0);
+    public static extern unsafe void Destruct(ORgbObj* param0);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern unsafe void mw(std.basic_string* param0);
+    public static extern unsafe void Destruct(std.basic_string* param0);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
@@ -35,7 +35,7 @@ internal partial class Module {
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern unsafe OImageProcess* mz(OImageProcess* param0);
+    public static extern unsafe OImageProcess* Construct(OImageProcess* param0);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
@@ -44,11 +44,11 @@ internal partial class Module {
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern unsafe void na(OImageProcess* param0, OImageProcess* param1);
+    public static extern unsafe void Copy(OImageProcess* param0, OImageProcess* param1);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern unsafe void nb(OImageProcess* param0);
+    public static extern unsafe void Destruct(OImageProcess* param0);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
@@ -80,7 +80,7 @@ internal partial class Module {
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern unsafe void nj(std.locale.facet* param0);
+    public static extern unsafe void Destruct(std.locale.facet* param0);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
@@ -407,11 +407,11 @@ internal partial class Module {
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern unsafe byte* px(std.basic_string* param0);
+    public static extern unsafe byte* CStr(std.basic_string* param0);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
-    public static extern unsafe void py(OLanczLngMem* param0);
+    public static extern unsafe void Destruct(OLanczLngMem* param0);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
@@ -520,34 +520,34 @@ internal partial class Module {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute]
     public static extern unsafe int WideCharToMultiByte(uint param0, uint param1, ushort* param2, int param3, byte* param4, int param5, byte* param6, int* param7);
 
-    public static unsafe uint gr(ORgbObj* from) {
+    public static unsafe uint GetWidth(ORgbObj* thisArg) {
         uint result;
         int num;
-        num = *(int*)((byte*)from + 8);
+        num = *(int*)((byte*)thisArg + 8);
         result = (uint)num;
         return result;
     }
 
-    public static unsafe uint gs(ORgbObj* from) {
+    public static unsafe uint GetHeight(ORgbObj* thisArg) {
         uint result;
         int num;
-        num = *(int*)((byte*)from + 12);
+        num = *(int*)((byte*)thisArg + 12);
         result = (uint)num;
         return result;
     }
 
-    public static unsafe int gt(ORgbObj* from) {
+    public static unsafe int GetRowByte(ORgbObj* thisArg) {
         int result;
         int num;
-        num = *(int*)((byte*)from + 16);
+        num = *(int*)((byte*)thisArg + 16);
         result = num;
         return result;
     }
 
-    public static unsafe byte* gu(ORgbObj* from) {
+    public static unsafe byte* GetImage(ORgbObj* thisArg) {
         byte* result;
         int pIRec;
-        pIRec = *(int*)((byte*)from + 4);
+        pIRec = *(int*)((byte*)thisArg + 4);
         result = (byte*)pIRec;
         return result;
     }
@@ -557,12 +557,12 @@ internal partial class Module {
     /// rows give 60000. This counts the row stride, not width * bytes per pixel, so any row padding
     /// is included.
     /// </summary>
-    public static unsafe int gv(ORgbObj* from) {
+    public static unsafe int GetImageSize(ORgbObj* thisArg) {
         int result;
         int num;
         int num2;
-        num = *(int*)((byte*)from + 16);
-        num2 = *(int*)((byte*)from + 12);
+        num = *(int*)((byte*)thisArg + 16);
+        num2 = *(int*)((byte*)thisArg + 12);
         num = num * num2;
         result = num;
         return result;
@@ -572,36 +572,36 @@ internal partial class Module {
     /// Stores the new dimensions, then frees the old pixel buffer and takes ownership of image.
     /// Passing the buffer the object already holds would free it and leave a dangling pointer.
     /// </summary>
-    public static unsafe void gx(ORgbBmpObj* from, uint dwWidth, uint dwHeight, uint dwRowByte, byte* image) {
+    public static unsafe void SetImage(ORgbBmpObj* thisArg, uint dwWidth, uint dwHeight, uint dwRowByte, byte* image) {
         byte* pIRec;
-        *(int*)((byte*)from + 8) = (int)dwWidth;
-        *(int*)((byte*)from + 12) = (int)dwHeight;
-        *(int*)((byte*)from + 16) = (int)dwRowByte;
-        // Offsets follow the layout read by gr/gs/gt/gu: buffer at +4, width at +8, height at +12,
-        // bytes per row at +16. Pointers are stored as 32-bit ints, so this layout assumes a
-        // 32-bit process.
-        pIRec = (byte*)*(int*)((byte*)from + 4);
+        *(int*)((byte*)thisArg + 8) = (int)dwWidth;
+        *(int*)((byte*)thisArg + 12) = (int)dwHeight;
+        *(int*)((byte*)thisArg + 16) = (int)dwRowByte;
+        // Offsets follow the layout read by GetWidth/GetHeight/GetRowByte/GetImage: buffer at +4,
+        // width at +8, height at +12, bytes per row at +16. Pointers are stored as 32-bit ints, so
+        // this layout assumes a 32-bit process.
+        pIRec = (byte*)*(int*)((byte*)thisArg + 4);
         if (pIRec != null) {
             delete(pIRec);
         }
-        *(int*)((byte*)from + 4) = (int)image;
+        *(int*)((byte*)thisArg + 4) = (int)image;
     }
 
     /// <summary>
     /// Only clears the buffer pointer and does not free it. Ownership passes to whoever already
     /// holds the pointer, so a later free does not release it twice.
     /// </summary>
-    public static unsafe void gy(ORgbBmpObj* from) {
-        *(int*)((byte*)from + 4) = 0;
+    public static unsafe void DetachImage(ORgbBmpObj* thisArg) {
+        *(int*)((byte*)thisArg + 4) = 0;
     }
 
-    public static unsafe void gz(ORgbBmpObj* from) {
-        mv((ORgbObj*)from);
+    public static unsafe void Destruct(ORgbBmpObj* thisArg) {
+        Destruct((ORgbObj*)thisArg);
     }
 
-    public static unsafe ORgbBmpObj* ha(ORgbBmpObj* thisArg, ORgbBmpObj* from) {
+    public static unsafe ORgbBmpObj* Assign(ORgbBmpObj* thisArg, ORgbBmpObj* from) {
         ORgbBmpObj* result;
-        mu((ORgbObj*)thisArg, (ORgbObj*)from);
+        Copy((ORgbObj*)thisArg, (ORgbObj*)from);
         result = thisArg;
         return result;
     }
@@ -613,42 +613,42 @@ internal partial class Module {
     /// <summary>
     /// The embedded std.basic_string member starts 4 bytes into the object.
     /// </summary>
-    public static unsafe std.basic_string* he(OPlaneLeaf* pp) {
+    public static unsafe std.basic_string* he(OPlaneLeaf* thisArg) {
         std.basic_string* result;
-        result = (std.basic_string*)((byte*)pp + 4);
+        result = (std.basic_string*)((byte*)thisArg + 4);
         return result;
     }
 
     /// <summary>
     /// hf, hg and hh read the ints at +36, +40 and +32 as unsigned values.
     /// </summary>
-    public static unsafe uint hf(OPlaneLeaf* from) {
+    public static unsafe uint hf(OPlaneLeaf* thisArg) {
         uint result;
         int num;
-        num = *(int*)((byte*)from + 36);
+        num = *(int*)((byte*)thisArg + 36);
         result = (uint)num;
         return result;
     }
 
-    public static unsafe uint hg(OPlaneLeaf* from) {
+    public static unsafe uint hg(OPlaneLeaf* thisArg) {
         uint result;
         int num;
-        num = *(int*)((byte*)from + 40);
+        num = *(int*)((byte*)thisArg + 40);
         result = (uint)num;
         return result;
     }
 
-    public static unsafe uint hh(OPlaneLeaf* from) {
+    public static unsafe uint hh(OPlaneLeaf* thisArg) {
         uint result;
         int num;
-        num = *(int*)((byte*)from + 32);
+        num = *(int*)((byte*)thisArg + 32);
         result = (uint)num;
         return result;
     }
 
-    public static unsafe void* hl(OPlaneLeaf* thisArg, uint dummy) {
-        hd(thisArg);
-        if ((dummy & 1) != 0) {
+    public static unsafe void* DeletingDestruct(OPlaneLeaf* thisArg, uint flags) {
+        Destruct(thisArg);
+        if ((flags & 1) != 0) {
             delete(thisArg);
         }
         return (void*)thisArg;
@@ -674,7 +674,7 @@ internal partial class Module {
     /// false and the finally block frees the raw memory. If allocation returns null, the result is
     /// null and no constructor runs.
     /// </summary>
-    public static unsafe OImageProcess* hr(OImageProcess* from) {
+    public static unsafe OImageProcess* NewInstance(OImageProcess* thisArg) {
         OImageProcess* _Ptr;
         _Ptr = (OImageProcess*)@new(36);
         bool flag;
@@ -682,7 +682,7 @@ internal partial class Module {
         OImageProcess* pOImageProcess;
         try {
             if (_Ptr != null) {
-                pOImageProcess = mz(_Ptr);
+                pOImageProcess = Construct(_Ptr);
             }
             else {
                 pOImageProcess = null;
@@ -700,27 +700,27 @@ internal partial class Module {
     /// Adds 0.5, the usual offset for rounding to the nearest integer when the result is truncated.
     /// Example: 2.6 becomes 3.1, which truncates to 3.
     /// </summary>
-    public static unsafe double hs(OImageProcess* thisArg, double dSrcValue) {
+    public static unsafe double Round(OImageProcess* thisArg, double dSrcValue) {
         return dSrcValue + 0.5;
     }
 
-    public static unsafe void hu(ORgbIfMem* to, ORgbIfMem* instance) {
-        na((OImageProcess*)to, (OImageProcess*)instance);
+    public static unsafe void Copy(ORgbIfMem* to, ORgbIfMem* instance) {
+        Copy((OImageProcess*)to, (OImageProcess*)instance);
     }
 
     /// <summary>
-    /// Uses the same +0.5 rounding offset as hs.
+    /// Uses the same +0.5 rounding offset as Round on OImageProcess.
     /// </summary>
-    public static unsafe double hw(ORgbIfMem* _this, double dSrcValue) {
+    public static unsafe double Round(ORgbIfMem* thisArg, double dSrcValue) {
         return dSrcValue + 0.5;
     }
 
-    public static unsafe void hx(ORgbIfMem* thisArg) {
-        nb((OImageProcess*)thisArg);
+    public static unsafe void Destruct(ORgbIfMem* thisArg) {
+        Destruct((OImageProcess*)thisArg);
     }
 
-    public static unsafe void ia(OCookedMem* to, OCookedMem* instance) {
-        na((OImageProcess*)to, (OImageProcess*)instance);
+    public static unsafe void Copy(OCookedMem* to, OCookedMem* instance) {
+        Copy((OImageProcess*)to, (OImageProcess*)instance);
     }
 
     /// <summary>
@@ -744,44 +744,44 @@ internal partial class Module {
     }
 
     /// <summary>
-    /// The destructor always runs. The memory is freed only when bit 0 of dummy is set.
+    /// The destructor always runs. The memory is freed only when bit 0 of flags is set.
     /// </summary>
-    public static unsafe void* ih(OCookedMem* thisArg, uint dummy) {
-        hz(thisArg);
-        if ((dummy & 1) != 0) {
+    public static unsafe void* DeletingDestruct(OCookedMem* thisArg, uint flags) {
+        Destruct(thisArg);
+        if ((flags & 1) != 0) {
             delete(thisArg);
         }
         return (void*)thisArg;
     }
 
-    public static unsafe std.c* ij(std.c* to, std.c* other) {
+    public static unsafe std.c* Assign(std.c* to, std.c* other) {
         std.c* result;
         result = to;
         return result;
     }
 
-    public static unsafe std.e* ik(std.e* to, std.e* other) {
+    public static unsafe std.e* Assign(std.e* to, std.e* other) {
         std.e* result;
         result = to;
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool io(std.l.sentry* _this) {
-        return *((byte*)_this + 4) != 0;
+    public static unsafe bool IsOk(std.l.sentry* thisArg) {
+        return *((byte*)thisArg + 4) != 0;
     }
 
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool iq(std.n.sentry* _this) {
-        return *((byte*)_this + 4) != 0;
+    public static unsafe bool IsOk(std.n.sentry* thisArg) {
+        return *((byte*)thisArg + 4) != 0;
     }
 
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool iu(std.o.sentry* _this) {
-        return *((byte*)_this + 4) != 0;
+    public static unsafe bool IsOk(std.o.sentry* thisArg) {
+        return *((byte*)thisArg + 4) != 0;
     }
 
-    public static unsafe std.p* iw(std.p* thisArg) {
+    public static unsafe std.p* Construct(std.p* thisArg) {
         std.p* result;
         *(int*)thisArg = 0;
         *(int*)((byte*)thisArg + 4) = 0;
@@ -790,19 +790,19 @@ internal partial class Module {
     }
 
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool jd(std.m.sentry* _this) {
-        return *((byte*)_this + 4) != 0;
+    public static unsafe bool IsOk(std.m.sentry* thisArg) {
+        return *((byte*)thisArg + 4) != 0;
     }
 
-    public static unsafe byte* js(std.logic_error* obj) {
-        return px((std.basic_string*)((byte*)obj + 12));
+    public static unsafe byte* What(std.logic_error* thisArg) {
+        return CStr((std.basic_string*)((byte*)thisArg + 12));
     }
 
     /// <summary>
     /// Always reports false, whatever the magnification.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool jx(OResizeMem* _this, double dMagnification) {
+    public static unsafe bool jx(OResizeMem* thisArg, double dMagnification) {
         return false;
     }
 
@@ -814,57 +814,57 @@ internal partial class Module {
         return false;
     }
 
-    public static unsafe void ka(OResizeMem* thisArg) {
-        nb((OImageProcess*)thisArg);
+    public static unsafe void Destruct(OResizeMem* thisArg) {
+        Destruct((OImageProcess*)thisArg);
     }
 
-    public static unsafe OResizeMem* kb(OResizeMem* to, OResizeMem* from) {
+    public static unsafe OResizeMem* Assign(OResizeMem* to, OResizeMem* from) {
         OResizeMem* result;
-        na((OImageProcess*)to, (OImageProcess*)from);
+        Copy((OImageProcess*)to, (OImageProcess*)from);
         result = to;
         return result;
     }
 
-    public static unsafe void* kf(at* thisArg, uint dummy) {
-        lm(thisArg);
-        if ((dummy & 1) != 0) {
+    public static unsafe void* DeletingDestruct(at* thisArg, uint flags) {
+        Destruct(thisArg);
+        if ((flags & 1) != 0) {
             delete(thisArg);
         }
         return (void*)thisArg;
     }
 
-    public static unsafe void* ki(OPlaneLeafRgb24* thisArg, uint dummy) {
-        kh(thisArg);
-        if ((dummy & 1) != 0) {
+    public static unsafe void* DeletingDestruct(OPlaneLeafRgb24* thisArg, uint flags) {
+        Destruct(thisArg);
+        if ((flags & 1) != 0) {
             delete(thisArg);
         }
         return (void*)thisArg;
     }
 
     /// <summary>
-    /// Clears the field at +4 before kl copies from instance. The copy therefore starts from a null
+    /// Clears the field at +4 before Copy copies from instance. The copy therefore starts from a null
     /// field rather than from uninitialised memory.
     /// </summary>
-    public static unsafe OLanczLngMem.Weight* kk(OLanczLngMem.Weight* thisArg, OLanczLngMem.Weight* instance) {
+    public static unsafe OLanczLngMem.Weight* Construct(OLanczLngMem.Weight* thisArg, OLanczLngMem.Weight* instance) {
         OLanczLngMem.Weight* result;
         *(int*)((byte*)thisArg + 4) = 0;
-        kl(thisArg, instance);
+        Copy(thisArg, instance);
         result = thisArg;
         return result;
     }
 
-    public static unsafe void ko(OLanczLngMem* to, OLanczLngMem* instance) {
-        na((OImageProcess*)to, (OImageProcess*)instance);
+    public static unsafe void Copy(OLanczLngMem* to, OLanczLngMem* instance) {
+        Copy((OImageProcess*)to, (OImageProcess*)instance);
     }
 
     public static unsafe void kp(OLanczLngMem* thisArg) {
     }
 
     /// <summary>
-    /// Follows the same allocate-then-construct pattern as hr, with a 68-byte object. The raw block
-    /// is freed only when construction throws.
+    /// Follows the same allocate-then-construct pattern as NewInstance on OImageProcess, with a
+    /// 68-byte object. The raw block is freed only when construction throws.
     /// </summary>
-    public static unsafe OImageProcess* kq(OLanczLngMem* from) {
+    public static unsafe OImageProcess* NewInstance(OLanczLngMem* thisArg) {
         OLanczLngMem* _Ptr;
         _Ptr = (OLanczLngMem*)@new(68);
         bool flag;
@@ -872,7 +872,7 @@ internal partial class Module {
         OLanczLngMem* pOLanczLngMem;
         try {
             if (_Ptr != null) {
-                pOLanczLngMem = kn(_Ptr);
+                pOLanczLngMem = Construct(_Ptr);
             }
             else {
                 pOLanczLngMem = null;
@@ -891,7 +891,7 @@ internal partial class Module {
     /// d^2 / 3). The kernel is symmetric, so the result is the same for d and -d. Example: d = 1.5
     /// gives sin(1.5pi) * sin(0.5pi) / (pi^2 * 2.25 / 3) = -1 / 7.40, about -0.135.
     /// </summary>
-    public static unsafe double ks(OLanczLngMem* thisArg, double dPhase) {
+    public static unsafe double GetWeight(OLanczLngMem* thisArg, double dPhase) {
         double absPhase;
         double pi;
         double x;
@@ -914,35 +914,35 @@ internal partial class Module {
         return System.Math.Sin(x * 0.3333333333333333) * System.Math.Sin(x) / (pi * pi * dPhase * dPhase * 0.3333333333333333);
     }
 
-    public static unsafe void kv(OLanczLngMMXMem* to, OLanczLngMMXMem* instance) {
-        na((OImageProcess*)to, (OImageProcess*)instance);
+    public static unsafe void Copy(OLanczLngMMXMem* to, OLanczLngMMXMem* instance) {
+        Copy((OImageProcess*)to, (OImageProcess*)instance);
     }
 
-    public static unsafe void* kx(OLanczLngMMXMem* to, uint dummy) {
-        ku(to);
-        if ((dummy & 1) != 0) {
-            delete(to);
+    public static unsafe void* DeletingDestruct(OLanczLngMMXMem* thisArg, uint flags) {
+        Destruct(thisArg);
+        if ((flags & 1) != 0) {
+            delete(thisArg);
         }
-        return (void*)to;
+        return (void*)thisArg;
     }
 
-    public static unsafe void lb(ONeighborMem* to, ONeighborMem* instance) {
-        na((OImageProcess*)to, (OImageProcess*)instance);
+    public static unsafe void Copy(ONeighborMem* to, ONeighborMem* instance) {
+        Copy((OImageProcess*)to, (OImageProcess*)instance);
     }
 
-    public static unsafe void* lc(ONeighborMem* to, uint dummy) {
-        la(to);
-        if ((dummy & 1) != 0) {
-            delete(to);
+    public static unsafe void* DeletingDestruct(ONeighborMem* thisArg, uint flags) {
+        Destruct(thisArg);
+        if ((flags & 1) != 0) {
+            delete(thisArg);
         }
-        return (void*)to;
+        return (void*)thisArg;
     }
 
     /// <summary>
     /// Copies 24 bytes field by field: two doubles at +0 and +8, then two ints at +16 and +20.
     /// Returns thisArg so assignments can be chained.
     /// </summary>
-    public static unsafe ODPixelMem* le(ODPixelMem* thisArg, ODPixelMem* from) {
+    public static unsafe ODPixelMem* Assign(ODPixelMem* thisArg, ODPixelMem* from) {
         ODPixelMem* result;
         *(double*)thisArg = *(double*)from;
         *(double*)((byte*)thisArg + 8) = *(double*)((byte*)from + 8);
@@ -953,9 +953,9 @@ internal partial class Module {
     }
 
     /// <summary>
-    /// Makes the same 24-byte field copy as le, but returns nothing.
+    /// Makes the same 24-byte field copy as Assign, but returns nothing.
     /// </summary>
-    public static unsafe void lf(ODPixelMem* to, ODPixelMem* from) {
+    public static unsafe void Copy(ODPixelMem* to, ODPixelMem* from) {
         *(double*)to = *(double*)from;
         *(double*)((byte*)to + 8) = *(double*)((byte*)from + 8);
         *(int*)((byte*)to + 16) = *(int*)((byte*)from + 16);
@@ -967,7 +967,7 @@ internal partial class Module {
     /// 4 - 8d + 5d^2 - d^3, and outside both it is 0. Any negative distance falls through to 0, so
     /// callers must pass the absolute distance.
     /// </summary>
-    public static unsafe double lh(OBiCubicMem* thisArg, double distance) {
+    public static unsafe double GetWeight(OBiCubicMem* thisArg, double distance) {
         double num;
         double num2;
         // Example: d = 0.5 gives 1 - 0.5 + 0.125 = 0.625. At d = 0 the weight is 1 and at d = 1 it
@@ -990,20 +990,20 @@ internal partial class Module {
         return num2;
     }
 
-    public static unsafe void* lj(OResizeMem* to, uint dummy) {
-        ka(to);
-        if ((dummy & 1) != 0) {
-            delete(to);
+    public static unsafe void* DeletingDestruct(OResizeMem* thisArg, uint flags) {
+        Destruct(thisArg);
+        if ((flags & 1) != 0) {
+            delete(thisArg);
         }
-        return (void*)to;
+        return (void*)thisArg;
     }
 
-    public static unsafe void* lk(ORgbIfMem* to, uint dummy) {
-        hx(to);
-        if ((dummy & 1) != 0) {
-            delete(to);
+    public static unsafe void* DeletingDestruct(ORgbIfMem* thisArg, uint flags) {
+        Destruct(thisArg);
+        if ((flags & 1) != 0) {
+            delete(thisArg);
         }
-        return (void*)to;
+        return (void*)thisArg;
     }
 
     public static unsafe uint lp(at* thisArg) {
@@ -1013,13 +1013,13 @@ internal partial class Module {
     /// <summary>
     /// Returns the pointer stored as an int at +48.
     /// </summary>
-    public static unsafe void* lu(at* from) {
+    public static unsafe void* lu(at* thisArg) {
         void* result;
-        result = (void*)*(int*)((byte*)from + 48);
+        result = (void*)*(int*)((byte*)thisArg + 48);
         return result;
     }
 
-    public static unsafe std.vector* lv(std.vector* thisArg) {
+    public static unsafe std.vector* Construct(std.vector* thisArg) {
         std.vector* result;
         *(int*)((byte*)thisArg + 4) = 0;
         *(int*)((byte*)thisArg + 8) = 0;
@@ -1032,7 +1032,7 @@ internal partial class Module {
     /// Frees the block at begin and resets all three pointers. The object is left empty, so this
     /// may be called again.
     /// </summary>
-    public static unsafe void lw(std.vector* thisArg) {
+    public static unsafe void Tidy(std.vector* thisArg) {
         void* first;
         first = (void*)*(int*)((byte*)thisArg + 4);
         if (first != null) {
@@ -1044,7 +1044,7 @@ internal partial class Module {
     }
 
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static unsafe bool lz(std.vector* thisArg, uint _Capacity) {
+    public static unsafe bool Buy(std.vector* thisArg, uint _Capacity) {
         uint size;
         int buffer;
         *(int*)((byte*)thisArg + 4) = 0;
@@ -1056,9 +1056,9 @@ internal partial class Module {
             return false;
         }
         // 1073741823 is the largest count whose byte size (count * 4) still fits in 32 bits. Above
-        // it the multiplication below would wrap, so the limit is handed to mf first.
+        // it the multiplication below would wrap, so the limit is handed to ThrowLengthError first.
         if (1073741823 < _Capacity) {
-            mf(thisArg);
+            ThrowLengthError(thisArg);
         }
         // Example: a capacity of 10 gives 40 bytes. Begin and current end both point at the new
         // block, and capacity end is block + 40.
@@ -1071,9 +1071,9 @@ internal partial class Module {
     }
 
     /// <summary>
-    /// Does the same as lw: it frees begin and nulls begin, current end and capacity end.
+    /// Does the same as Tidy: it frees begin and nulls begin, current end and capacity end.
     /// </summary>
-    public static unsafe void ma(std.vector* thisArg) {
+    public static unsafe void Destruct(std.vector* thisArg) {
         void* first;
         first = (void*)*(int*)((byte*)thisArg + 4);
         if (first != null) {
@@ -1084,40 +1084,40 @@ internal partial class Module {
         *(int*)((byte*)thisArg + 12) = 0;
     }
 
-    public static unsafe std.aw* mb(std.aw* o1, std.allocator* _Al) {
+    public static unsafe std.aw* Construct(std.aw* thisArg, std.allocator* _Al) {
         std.aw* result;
-        result = o1;
+        result = thisArg;
         return result;
     }
 
-    public static unsafe std.allocator* mc(std.allocator* to) {
+    public static unsafe std.allocator* Construct(std.allocator* thisArg) {
         std.allocator* result;
-        result = to;
+        result = thisArg;
         return result;
     }
 
     /// <summary>
-    /// This limit matches the overflow bound used in lz: 1073741823 * 4 is the largest 32-bit byte
+    /// This limit matches the overflow bound used in Buy: 1073741823 * 4 is the largest 32-bit byte
     /// count.
     /// </summary>
-    public static unsafe uint md(std.vector* thisArg) {
+    public static unsafe uint MaxSize(std.vector* thisArg) {
         return 1073741823;
     }
 
-    public static unsafe void me(std.vector* from, OLanczLngMem.Weight** _First, OLanczLngMem.Weight** _Last) {
+    public static unsafe void Destroy(std.vector* thisArg, OLanczLngMem.Weight** _First, OLanczLngMem.Weight** _Last) {
     }
 
-    public static unsafe std.allocator* mc(std.allocator* to, std.allocator* other) {
+    public static unsafe std.allocator* Construct(std.allocator* to, std.allocator* other) {
         std.allocator* result;
         result = to;
         return result;
     }
 
-    public static unsafe void mg(std.allocator* thisArg, OLanczLngMem.Weight** _Ptr, uint count) {
+    public static unsafe void Deallocate(std.allocator* thisArg, OLanczLngMem.Weight** _Ptr, uint count) {
         delete(_Ptr);
     }
 
-    public static unsafe OLanczLngMem.Weight** mh(std.allocator* _this, uint _Count) {
+    public static unsafe OLanczLngMem.Weight** Allocate(std.allocator* thisArg, uint _Count) {
         OLanczLngMem.Weight** result;
         // The element is a 4-byte pointer, so the byte size is _Count << 2. Counts above
         // 1073741823 wrap here.
@@ -1125,45 +1125,45 @@ internal partial class Module {
         return result;
     }
 
-    public static unsafe uint mi(std.allocator* obj) {
+    public static unsafe uint MaxSize(std.allocator* thisArg) {
         return 1073741823;
     }
 
-    public static unsafe void mj(OLanczLngMem.Weight** _First, OLanczLngMem.Weight** _Last, std.allocator* _Al) {
+    public static unsafe void DestroyRange(OLanczLngMem.Weight** _First, OLanczLngMem.Weight** _Last, std.allocator* _Al) {
     }
 
-    public static unsafe OLanczLngMem.Weight** mk(uint _Count, OLanczLngMem.Weight** unused) {
+    public static unsafe OLanczLngMem.Weight** Allocate(uint _Count, OLanczLngMem.Weight** unused) {
         OLanczLngMem.Weight** result;
-        // The byte size is computed as in mh, so the same 1073741823 count limit applies.
+        // The byte size is computed as in the allocator's Allocate, so the same 1073741823 count limit applies.
         result = (OLanczLngMem.Weight**)@new(_Count << 2);
         return result;
     }
 
-    public static unsafe std._Scalar_ptr_iterator_tag ml(OLanczLngMem.Weight** first, OLanczLngMem.Weight** last) {
+    public static unsafe std._Scalar_ptr_iterator_tag PtrCategory(OLanczLngMem.Weight** first, OLanczLngMem.Weight** last) {
         std._Scalar_ptr_iterator_tag result = default(std._Scalar_ptr_iterator_tag);
         return result;
     }
 
-    public static unsafe void mj(OLanczLngMem.Weight** _First, OLanczLngMem.Weight** _Last, std.allocator* _Al, std._Scalar_ptr_iterator_tag tag) {
+    public static unsafe void DestroyRange(OLanczLngMem.Weight** _First, OLanczLngMem.Weight** _Last, std.allocator* _Al, std._Scalar_ptr_iterator_tag tag) {
     }
 
     /// <summary>
-    /// Unloads the plugin library and frees its memory through mo, then frees the object itself
-    /// only when bit 0 of dummy is set.
+    /// Unloads the plugin library and frees its memory through Destruct, then frees the object itself
+    /// only when bit 0 of flags is set.
     /// </summary>
-    public static unsafe void* mm(OSusiePluginLib* to, uint dummy) {
-        mo(to);
-        if ((dummy & 1) != 0) {
-            delete(to);
+    public static unsafe void* DeletingDestruct(OSusiePluginLib* thisArg, uint flags) {
+        Destruct(thisArg);
+        if ((flags & 1) != 0) {
+            delete(thisArg);
         }
-        return (void*)to;
+        return (void*)thisArg;
     }
 
     /// <summary>
     /// Zeroes the library handle at +0 and the memory block at +20. A freshly built object can then
-    /// be released by mo without touching either.
+    /// be released by Destruct without touching either.
     /// </summary>
-    public static unsafe OSusiePluginLib* mn(OSusiePluginLib* thisArg) {
+    public static unsafe OSusiePluginLib* Construct(OSusiePluginLib* thisArg) {
         OSusiePluginLib* result;
         *(int*)thisArg = 0;
         *(int*)((byte*)thisArg + 20) = 0;
@@ -1175,7 +1175,7 @@ internal partial class Module {
     /// Releases the loaded library and the local memory block when each is non-null. The fields are
     /// not reset here, so this must run at most once per object.
     /// </summary>
-    public static unsafe void mo(OSusiePluginLib* thisArg) {
+    public static unsafe void Destruct(OSusiePluginLib* thisArg) {
         void* library;
         void* memory;
         library = (void*)*(int*)thisArg;
@@ -1189,10 +1189,10 @@ internal partial class Module {
     }
 
     /// <summary>
-    /// Frees the memory block and nulls the field. Calling it again, or calling mo afterwards, then
+    /// Frees the memory block and nulls the field. Calling it again, or calling Destruct afterwards, then
     /// skips the block.
     /// </summary>
-    public static unsafe void mt(OSusiePluginLib* thisArg) {
+    public static unsafe void FreeMemory(OSusiePluginLib* thisArg) {
         void* memory;
         memory = (void*)*(int*)((byte*)thisArg + 20);
         if (memory != null) {

@@ -12,54 +12,54 @@ internal partial class Module {
     /// <summary>
     /// OPlaneLeaf's destructor: destroys the string member that he returns.
     /// </summary>
-    public static unsafe void hd(OPlaneLeaf* thisArg) {
-        mw(he(thisArg));
+    public static unsafe void Destruct(OPlaneLeaf* thisArg) {
+        Destruct(he(thisArg));
     }
 
-    public static unsafe void kh(OPlaneLeafRgb24* thisArg) {
-        hd((OPlaneLeaf*)thisArg);
+    public static unsafe void Destruct(OPlaneLeafRgb24* thisArg) {
+        Destruct((OPlaneLeaf*)thisArg);
     }
 
-    public static unsafe void hz(OCookedMem* thisArg) {
-        nb((OImageProcess*)thisArg);
+    public static unsafe void Destruct(OCookedMem* thisArg) {
+        Destruct((OImageProcess*)thisArg);
     }
 
-    public static unsafe void ku(OLanczLngMMXMem* thisArg) {
-        py((OLanczLngMem*)thisArg);
+    public static unsafe void Destruct(OLanczLngMMXMem* thisArg) {
+        Destruct((OLanczLngMem*)thisArg);
     }
 
-    public static unsafe void la(ONeighborMem* thisArg) {
-        ka((OResizeMem*)thisArg);
+    public static unsafe void Destruct(ONeighborMem* thisArg) {
+        Destruct((OResizeMem*)thisArg);
     }
 
-    public static unsafe void lm(at* thisArg) {
-        nj((std.locale.facet*)thisArg);
+    public static unsafe void Destruct(at* thisArg) {
+        Destruct((std.locale.facet*)thisArg);
     }
 
     /// <summary>
     /// Builds the 36-byte OImageProcess base, then the two weight vectors at +36 and +52.
     /// </summary>
-    public static unsafe OLanczLngMem* kn(OLanczLngMem* thisArg) {
+    public static unsafe OLanczLngMem* Construct(OLanczLngMem* thisArg) {
         OLanczLngMem* result;
-        mz((OImageProcess*)thisArg);
-        lv((std.vector*)((byte*)thisArg + 36));
-        lv((std.vector*)((byte*)thisArg + 52));
+        Construct((OImageProcess*)thisArg);
+        Construct((std.vector*)((byte*)thisArg + 36));
+        Construct((std.vector*)((byte*)thisArg + 52));
         result = thisArg;
         return result;
     }
 
     /// <summary>
-    /// Copies the two ints at +0 and +4 field by field, as lf copies ODPixelMem.
+    /// Copies the two ints at +0 and +4 field by field, as Copy copies ODPixelMem.
     /// </summary>
-    public static unsafe void kl(OLanczLngMem.Weight* thisArg, OLanczLngMem.Weight* instance) {
+    public static unsafe void Copy(OLanczLngMem.Weight* thisArg, OLanczLngMem.Weight* instance) {
         *(int*)thisArg = *(int*)instance;
         *(int*)((byte*)thisArg + 4) = *(int*)((byte*)instance + 4);
     }
 
     /// <summary>
-    /// The vector's length error: lz calls it for a capacity whose byte size would not fit in 32 bits.
+    /// The vector's length error: Buy calls it for a capacity whose byte size would not fit in 32 bits.
     /// </summary>
-    public static unsafe void mf(std.vector* thisArg) {
+    public static unsafe void ThrowLengthError(std.vector* thisArg) {
         throw new System.InvalidOperationException("vector<T> too long");
     }
 }

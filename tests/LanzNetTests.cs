@@ -30,22 +30,24 @@ public class LanzNetTests
 	[Fact]
 	public unsafe void ResamplingWeightsAndVectorCapacity()
 	{
-		Assert.Equal( 1.0, Module.ks( null, 0.0 ) );
-		Assert.Equal( 0.0, Module.ks( null, 3.0 ) );
-		Assert.Equal( 0.0, Module.ks( null, -4.5 ) );
-		Assert.Equal( -0.135, Module.ks( null, 1.5 ), 3 );
-		Assert.Equal( Module.ks( null, 1.5 ), Module.ks( null, -1.5 ) );
+		OLanczLngMem* lanczos = null;
+		OBiCubicMem* cubic = null;
+		Assert.Equal( 1.0, Module.GetWeight( lanczos, 0.0 ) );
+		Assert.Equal( 0.0, Module.GetWeight( lanczos, 3.0 ) );
+		Assert.Equal( 0.0, Module.GetWeight( lanczos, -4.5 ) );
+		Assert.Equal( -0.135, Module.GetWeight( lanczos, 1.5 ), 3 );
+		Assert.Equal( Module.GetWeight( lanczos, 1.5 ), Module.GetWeight( lanczos, -1.5 ) );
 
-		Assert.Equal( 0.625, Module.lh( null, 0.5 ) );
-		Assert.Equal( -0.125, Module.lh( null, 1.5 ) );
-		Assert.Equal( 0.0, Module.lh( null, 2.0 ) );
-		Assert.Equal( 0.0, Module.lh( null, -0.5 ) );
+		Assert.Equal( 0.625, Module.GetWeight( cubic, 0.5 ) );
+		Assert.Equal( -0.125, Module.GetWeight( cubic, 1.5 ) );
+		Assert.Equal( 0.0, Module.GetWeight( cubic, 2.0 ) );
+		Assert.Equal( 0.0, Module.GetWeight( cubic, -0.5 ) );
 
 		int* vector = stackalloc int[ 4 ];
 		vector[ 1 ] = vector[ 2 ] = vector[ 3 ] = -1;
-		Assert.False( Module.lz( (std.vector*) vector, 0 ) );
+		Assert.False( Module.Buy( (std.vector*) vector, 0 ) );
 		Assert.Equal( 0, vector[ 1 ] | vector[ 2 ] | vector[ 3 ] );
-		Exception error = Assert.Throws<InvalidOperationException>( () => Module.lz( (std.vector*) vector, 1073741824 ) );
+		Exception error = Assert.Throws<InvalidOperationException>( () => Module.Buy( (std.vector*) vector, 1073741824 ) );
 		Assert.Equal( "vector<T> too long", error.Message );
 	}
 

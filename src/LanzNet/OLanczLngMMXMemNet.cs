@@ -13,9 +13,9 @@ namespace LanzNet
 				OResizeMem * p = m_Impl;
 				if( p != null )
 				{
-					// Module.ka releases what the buffer holds before delete frees the struct
+					// Module.Destruct releases what the buffer holds before delete frees the struct
 					// itself.
-					Module.ka( p );
+					Module.Destruct( p );
 					Module.delete((void*) p);
 				}
 				
@@ -29,7 +29,7 @@ namespace LanzNet
 				ORgbIfMem * p = m_reserve;
 				if( p != null )
 				{
-					Module.hx( p );
+					Module.Destruct( p );
 					Module.delete((void*) p);
 				}
 				

@@ -21,7 +21,7 @@ namespace LanzNet
 		public unsafe OSusiePlugin( string path )
 		{
 			m_Ext = new ArrayList();
-			m_Impl = Module.mn( (OSusiePluginLib*) Module.@new( 24 ) );
+			m_Impl = Module.Construct( (OSusiePluginLib*) Module.@new( 24 ) );
 
 			HINSTANCE__ * lib;
 			fixed( char * p = path )
@@ -90,7 +90,7 @@ namespace LanzNet
 		{
 			if( m_Impl != null )
 			{
-				Module.mm( m_Impl, 1 );
+				Module.DeletingDestruct( m_Impl, 1 );
 				m_Impl = null;
 			}
 		}
