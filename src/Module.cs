@@ -521,35 +521,19 @@ internal partial class Module {
     public static extern unsafe int WideCharToMultiByte(uint param0, uint param1, ushort* param2, int param3, byte* param4, int param5, byte* param6, int* param7);
 
     public static unsafe uint GetWidth(ORgbObj* thisArg) {
-        uint result;
-        int num;
-        num = *(int*)((byte*)thisArg + 8);
-        result = (uint)num;
-        return result;
+        return (uint)*(int*)((byte*)thisArg + 8);
     }
 
     public static unsafe uint GetHeight(ORgbObj* thisArg) {
-        uint result;
-        int num;
-        num = *(int*)((byte*)thisArg + 12);
-        result = (uint)num;
-        return result;
+        return (uint)*(int*)((byte*)thisArg + 12);
     }
 
     public static unsafe int GetRowByte(ORgbObj* thisArg) {
-        int result;
-        int num;
-        num = *(int*)((byte*)thisArg + 16);
-        result = num;
-        return result;
+        return *(int*)((byte*)thisArg + 16);
     }
 
     public static unsafe byte* GetImage(ORgbObj* thisArg) {
-        byte* result;
-        int pIRec;
-        pIRec = *(int*)((byte*)thisArg + 4);
-        result = (byte*)pIRec;
-        return result;
+        return (byte*)*(int*)((byte*)thisArg + 4);
     }
 
     /// <summary>
@@ -558,14 +542,7 @@ internal partial class Module {
     /// is included.
     /// </summary>
     public static unsafe int GetImageSize(ORgbObj* thisArg) {
-        int result;
-        int num;
-        int num2;
-        num = *(int*)((byte*)thisArg + 16);
-        num2 = *(int*)((byte*)thisArg + 12);
-        num = num * num2;
-        result = num;
-        return result;
+        return *(int*)((byte*)thisArg + 16) * *(int*)((byte*)thisArg + 12);
     }
 
     /// <summary>
@@ -577,9 +554,9 @@ internal partial class Module {
         *(int*)((byte*)thisArg + 8) = (int)dwWidth;
         *(int*)((byte*)thisArg + 12) = (int)dwHeight;
         *(int*)((byte*)thisArg + 16) = (int)dwRowByte;
-        // Offsets follow the layout read by GetWidth/GetHeight/GetRowByte/GetImage: buffer at +4,
-        // width at +8, height at +12, bytes per row at +16. Pointers are stored as 32-bit ints, so
-        // this layout assumes a 32-bit process.
+        // Offsets follow the layout read by the ORgbObj getters: buffer at +4, width at +8, height at +12,
+        // bytes per row at +16. Pointers are stored as 32-bit ints, so this layout assumes a
+        // 32-bit process.
         pIRec = (byte*)*(int*)((byte*)thisArg + 4);
         if (pIRec != null) {
             delete(pIRec);
@@ -614,36 +591,22 @@ internal partial class Module {
     /// The embedded std.basic_string member starts 4 bytes into the object.
     /// </summary>
     public static unsafe std.basic_string* he(OPlaneLeaf* thisArg) {
-        std.basic_string* result;
-        result = (std.basic_string*)((byte*)thisArg + 4);
-        return result;
+        return (std.basic_string*)((byte*)thisArg + 4);
     }
 
     /// <summary>
     /// hf, hg and hh read the ints at +36, +40 and +32 as unsigned values.
     /// </summary>
     public static unsafe uint hf(OPlaneLeaf* thisArg) {
-        uint result;
-        int num;
-        num = *(int*)((byte*)thisArg + 36);
-        result = (uint)num;
-        return result;
+        return (uint)*(int*)((byte*)thisArg + 36);
     }
 
     public static unsafe uint hg(OPlaneLeaf* thisArg) {
-        uint result;
-        int num;
-        num = *(int*)((byte*)thisArg + 40);
-        result = (uint)num;
-        return result;
+        return (uint)*(int*)((byte*)thisArg + 40);
     }
 
     public static unsafe uint hh(OPlaneLeaf* thisArg) {
-        uint result;
-        int num;
-        num = *(int*)((byte*)thisArg + 32);
-        result = (uint)num;
-        return result;
+        return (uint)*(int*)((byte*)thisArg + 32);
     }
 
     public static unsafe void* DeletingDestruct(OPlaneLeaf* thisArg, uint flags) {
@@ -651,19 +614,15 @@ internal partial class Module {
         if ((flags & 1) != 0) {
             delete(thisArg);
         }
-        return (void*)thisArg;
+        return thisArg;
     }
 
     public static unsafe uint* hn(OImageProcess* thisArg) {
-        uint* result;
-        result = (uint*)((byte*)thisArg + 4);
-        return result;
+        return (uint*)((byte*)thisArg + 4);
     }
 
     public static unsafe uint* ho(OImageProcess* thisArg) {
-        uint* result;
-        result = (uint*)((byte*)thisArg + 8);
-        return result;
+        return (uint*)((byte*)thisArg + 8);
     }
 
     public static unsafe void hp(OImageProcess* thisArg, ushort* unused) {
@@ -732,15 +691,11 @@ internal partial class Module {
     }
 
     public static unsafe int* ie(OCookedMem* thisArg) {
-        int* result;
-        result = (int*)((byte*)thisArg + 36);
-        return result;
+        return (int*)((byte*)thisArg + 36);
     }
 
     public static unsafe int* ig(OCookedMem* thisArg) {
-        int* result;
-        result = (int*)((byte*)thisArg + 40);
-        return result;
+        return (int*)((byte*)thisArg + 40);
     }
 
     /// <summary>
@@ -751,7 +706,7 @@ internal partial class Module {
         if ((flags & 1) != 0) {
             delete(thisArg);
         }
-        return (void*)thisArg;
+        return thisArg;
     }
 
     public static unsafe std.c* Assign(std.c* to, std.c* other) {
@@ -830,7 +785,7 @@ internal partial class Module {
         if ((flags & 1) != 0) {
             delete(thisArg);
         }
-        return (void*)thisArg;
+        return thisArg;
     }
 
     public static unsafe void* DeletingDestruct(OPlaneLeafRgb24* thisArg, uint flags) {
@@ -838,7 +793,7 @@ internal partial class Module {
         if ((flags & 1) != 0) {
             delete(thisArg);
         }
-        return (void*)thisArg;
+        return thisArg;
     }
 
     /// <summary>
@@ -861,8 +816,8 @@ internal partial class Module {
     }
 
     /// <summary>
-    /// Follows the same allocate-then-construct pattern as NewInstance on OImageProcess, with a
-    /// 68-byte object. The raw block is freed only when construction throws.
+    /// Follows the same allocate-then-construct pattern as NewInstance, with a 68-byte object. The raw block
+    /// is freed only when construction throws.
     /// </summary>
     public static unsafe OImageProcess* NewInstance(OLanczLngMem* thisArg) {
         OLanczLngMem* _Ptr;
@@ -923,7 +878,7 @@ internal partial class Module {
         if ((flags & 1) != 0) {
             delete(thisArg);
         }
-        return (void*)thisArg;
+        return thisArg;
     }
 
     public static unsafe void Copy(ONeighborMem* to, ONeighborMem* instance) {
@@ -935,7 +890,7 @@ internal partial class Module {
         if ((flags & 1) != 0) {
             delete(thisArg);
         }
-        return (void*)thisArg;
+        return thisArg;
     }
 
     /// <summary>
@@ -995,7 +950,7 @@ internal partial class Module {
         if ((flags & 1) != 0) {
             delete(thisArg);
         }
-        return (void*)thisArg;
+        return thisArg;
     }
 
     public static unsafe void* DeletingDestruct(ORgbIfMem* thisArg, uint flags) {
@@ -1003,7 +958,7 @@ internal partial class Module {
         if ((flags & 1) != 0) {
             delete(thisArg);
         }
-        return (void*)thisArg;
+        return thisArg;
     }
 
     public static unsafe uint lp(at* thisArg) {
@@ -1014,9 +969,7 @@ internal partial class Module {
     /// Returns the pointer stored as an int at +48.
     /// </summary>
     public static unsafe void* lu(at* thisArg) {
-        void* result;
-        result = (void*)*(int*)((byte*)thisArg + 48);
-        return result;
+        return (void*)*(int*)((byte*)thisArg + 48);
     }
 
     public static unsafe std.vector* Construct(std.vector* thisArg) {
@@ -1118,11 +1071,9 @@ internal partial class Module {
     }
 
     public static unsafe OLanczLngMem.Weight** Allocate(std.allocator* thisArg, uint _Count) {
-        OLanczLngMem.Weight** result;
         // The element is a 4-byte pointer, so the byte size is _Count << 2. Counts above
         // 1073741823 wrap here.
-        result = (OLanczLngMem.Weight**)@new(_Count << 2);
-        return result;
+        return (OLanczLngMem.Weight**)@new(_Count << 2);
     }
 
     public static unsafe uint MaxSize(std.allocator* thisArg) {
@@ -1133,15 +1084,12 @@ internal partial class Module {
     }
 
     public static unsafe OLanczLngMem.Weight** Allocate(uint _Count, OLanczLngMem.Weight** unused) {
-        OLanczLngMem.Weight** result;
         // The byte size is computed as in the allocator's Allocate, so the same 1073741823 count limit applies.
-        result = (OLanczLngMem.Weight**)@new(_Count << 2);
-        return result;
+        return (OLanczLngMem.Weight**)@new(_Count << 2);
     }
 
     public static unsafe std._Scalar_ptr_iterator_tag PtrCategory(OLanczLngMem.Weight** first, OLanczLngMem.Weight** last) {
-        std._Scalar_ptr_iterator_tag result = default(std._Scalar_ptr_iterator_tag);
-        return result;
+        return default(std._Scalar_ptr_iterator_tag);
     }
 
     public static unsafe void DestroyRange(OLanczLngMem.Weight** _First, OLanczLngMem.Weight** _Last, std.allocator* _Al, std._Scalar_ptr_iterator_tag tag) {
@@ -1156,7 +1104,7 @@ internal partial class Module {
         if ((flags & 1) != 0) {
             delete(thisArg);
         }
-        return (void*)thisArg;
+        return thisArg;
     }
 
     /// <summary>

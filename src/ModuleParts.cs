@@ -40,12 +40,10 @@ internal partial class Module {
     /// Builds the 36-byte OImageProcess base, then the two weight vectors at +36 and +52.
     /// </summary>
     public static unsafe OLanczLngMem* Construct(OLanczLngMem* thisArg) {
-        OLanczLngMem* result;
         Construct((OImageProcess*)thisArg);
         Construct((std.vector*)((byte*)thisArg + 36));
         Construct((std.vector*)((byte*)thisArg + 52));
-        result = thisArg;
-        return result;
+        return thisArg;
     }
 
     /// <summary>

@@ -10,14 +10,10 @@ namespace LanzNet
 		{
 			if( m_Impl != null )
 			{
-				OResizeMem * p = m_Impl;
-				if( p != null )
-				{
-					// Module.Destruct releases what the buffer holds before delete frees the struct
-					// itself.
-					Module.Destruct( p );
-					Module.delete((void*) p);
-				}
+				// Module.Destruct releases what the buffer holds before delete frees the struct
+				// itself.
+				Module.Destruct( m_Impl );
+				Module.delete( m_Impl );
 				
 				// Nulling the field lets DestroyMemory run again safely, as from the finalizer
 				// after an explicit call.
@@ -26,12 +22,8 @@ namespace LanzNet
 
 			if( m_reserve != null )
 			{
-				ORgbIfMem * p = m_reserve;
-				if( p != null )
-				{
-					Module.Destruct( p );
-					Module.delete((void*) p);
-				}
+				Module.Destruct( m_reserve );
+				Module.delete( m_reserve );
 				
 				m_reserve = null;
 			}
