@@ -6,34 +6,26 @@ namespace LanzNet
 		{
 		}
 
-		// Saturation read 
+		// Saturation read
 		public int Saturation
 		{
 			// Value is returned as set, with no range check.
 			get {
-				
-				return m_SetSaturation; 
+				return m_SetSaturation;
 			}
-			set { 
-				
-				m_SetSaturation = value;  
-				
+			set {
+				m_SetSaturation = value;
 			}
 		}
 
-		// Lightness read 
+		// Lightness read
 		public int Lightness
 		{
 			get {
-				
-				return m_SetLightness; 
-				
+				return m_SetLightness;
 			}
-			set { 
-				
-				m_SetLightness = value; 
-				
-			
+			set {
+				m_SetLightness = value;
 			}
 		}
 

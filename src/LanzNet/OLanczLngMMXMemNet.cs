@@ -3,10 +3,8 @@ namespace LanzNet
 	// Lanczos3 Filtering engine class
 	public class OLanczLngMMXMemNet
 	{
-		
-		
 		// 参照リソース解放
-		public unsafe void DestroyMemory() 
+		public unsafe void DestroyMemory()
 		{
 			if( m_Impl != null )
 			{
@@ -14,7 +12,7 @@ namespace LanzNet
 				// itself.
 				Module.Destruct( m_Impl );
 				Module.delete( m_Impl );
-				
+
 				// Nulling the field lets DestroyMemory run again safely, as from the finalizer
 				// after an explicit call.
 				m_Impl = null;
@@ -24,7 +22,7 @@ namespace LanzNet
 			{
 				Module.Destruct( m_reserve );
 				Module.delete( m_reserve );
-				
+
 				m_reserve = null;
 			}
 		}

@@ -14,7 +14,7 @@ namespace LanzNet
 	}
 
 
-	public partial class OSusiePlugin 
+	public partial class OSusiePlugin
 	{
 		// Loads the plug-in file and reads its API version, name and extension pairs.
 		// A file that does not load, or has no GetPluginInfo, leaves the list empty.
@@ -101,7 +101,7 @@ namespace LanzNet
 		/// Finalizer falls back to DestroyImpl to release the native plug-in.
 		/// </summary>
 		~OSusiePlugin()
-		{	
+		{
 			DestroyImpl();
 		}
 

@@ -5,7 +5,7 @@ using System.IO;
 
 namespace LanzNet
 {
-	public class OSusiePluginManager 
+	public class OSusiePluginManager
 	{
 		public void SetPluginBase( string path )
 		{
@@ -15,7 +15,7 @@ namespace LanzNet
 			m_pluginlist = null;
 		}
 
-		public ArrayList GetPluginList() 
+		public ArrayList GetPluginList()
 		{
 			// Null until SetPluginBase; then filled once with a plug-in per *.spi file, in name order.
 			if( m_pluginlist == null && m_basepath != null )
